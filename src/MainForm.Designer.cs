@@ -1555,6 +1555,7 @@ namespace CANPortTest
 				resources.GetString("Combo_CANMode.Items1")});
 			resources.ApplyResources(this.Combo_CANMode, "Combo_CANMode");
 			this.Combo_CANMode.Name = "Combo_CANMode";
+			this.Combo_CANMode.SelectedIndexChanged += new System.EventHandler(this.Combo_CANMode_SelectedIndexChanged);
 			// 
 			// Combo_CANLen
 			// 
@@ -1571,6 +1572,7 @@ namespace CANPortTest
 				resources.GetString("Combo_CANLen.Items8")});
 			resources.ApplyResources(this.Combo_CANLen, "Combo_CANLen");
 			this.Combo_CANLen.Name = "Combo_CANLen";
+			this.Combo_CANLen.SelectedIndexChanged += new System.EventHandler(this.Combo_CANLen_SelectedIndexChanged);
 			// 
 			// label1
 			// 
@@ -1587,6 +1589,7 @@ namespace CANPortTest
 			resources.ApplyResources(this.Text_CANID, "Text_CANID");
 			this.Text_CANID.Name = "Text_CANID";
 			this.Text_CANID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Check_Is_Hex);
+			this.Text_CANID.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Text_CANID_KeyUp);
 			// 
 			// Text_CANData
 			// 
