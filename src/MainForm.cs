@@ -1258,7 +1258,7 @@ namespace CANPortTest
 								{
 									if( ( Data[0] & 0xf0 ) == 0x40 )
 									{
-										WriteBuf[0] = 0x2f;
+										WriteBuf[0] = 0x4f;
 										WriteBuf[4] = 0x01;
 										WriteBuf[5] = 0x00;
 										WriteBuf[6] = 0x00;
@@ -1429,10 +1429,11 @@ namespace CANPortTest
 					        &&  RetIsTR == 0x01   )//NMT Error Control protocol
 					{
 						// A remote request on 0x700 + node is a guarding poll. The one-byte reply
-						// is Btn_CPMDisableNode.Tag plus the node ID.
+						// is the toggle bit in Btn_CPMDisableNode.Tag plus the node's NMT state in
+						// Btn_CPMEnableNode.Tag.
 						Byte[] WriteBuf = new byte[8];
 
-						WriteBuf[0] = (Byte)( (Byte)Btn_CPMDisableNode.Tag + (Byte)Combo_CPMNode.Tag );
+						WriteBuf[0] = (Byte)( (Byte)Btn_CPMDisableNode.Tag + (Byte)Btn_CPMEnableNode.Tag );
 
 						Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , ( 0x700u + (Byte)Combo_CPMNode.Tag ) ,
 						                           0x00 , 0x00,
