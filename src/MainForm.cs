@@ -1015,7 +1015,7 @@ namespace CANPortTest
 			}
 			
 			String Str_Show;
-			Str_Show = "Write " + temp.ToString() + " PGN:0x" + ((UInt32)Text_JRecPGNCode.Tag).ToString() + " Data:";
+			Str_Show = "Write " + temp.ToString() + " PGN:0x" + ((UInt32)Text_JRecPGNCode.Tag).ToString("X") + " Data:";
 			for( int j = 0 ; j < PerPart.Length ; j++ )
 				Str_Show += DataBuf[j].ToString("X2") + " ";
 			
