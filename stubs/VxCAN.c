@@ -12,7 +12,8 @@
  * over UDP on 127.0.0.1 only. Node n (0 to 15, the port number) is UDP port VXCAN_UDP_BASE + n
  * (default 47000). A frame is one 15-byte datagram: the ID as 4 bytes little-endian, mode, rtr,
  * len and 8 data bytes, sent to every node but the sender. A peer outside the program binds a
- * node number of its own, such as 15. The bit rate is accepted and not checked.
+ * node number of its own, such as 15. The bit rate is accepted and not checked. A module whose
+ * ports would pass the 16 nodes is not found.
  */
 #include <stdlib.h>
 #include <string.h>
@@ -75,7 +76,6 @@ unsigned int VxCAN_SearchCANModule( void )
 	if( Modules == NULL )
 		Modules = "1004:3";
 
-	// A module whose ports would pass the bus's 16 nodes is not found.
 	while( *Modules )
 	{
 		unsigned int NameID = strtoul( Modules , &End , 10 );

@@ -8,13 +8,6 @@ namespace CANPortTest.Tests
 	[TestFixture]
 	public class DeviceNetJ1939Tests : FormFixture
 	{
-		String Request( uint ID , params Byte[] Data )
-		{
-			PeerSend( ID , 0 , 0 , Data );
-			Ticks();
-			return PeerReceive();
-		}
-
 		[Test]
 		public void DeviceNetMasterDevice_ConnectsAndAnswersTheMaster()
 		{
@@ -25,10 +18,10 @@ namespace CANPortTest.Tests
 			Assert.AreEqual( "42F 0 0 7: 00 23 03 01 00 00 00" , PeerReceive() );
 			Assert.IsFalse( Get<ComboBox>( "Combo_DNMNode" ).Enabled );
 
-			Assert.AreEqual( "42B 0 0 3: 00 CB 00" , Request( 0x42E , 0x00 , 0x4B , 0x03 , 0x01 , 0x01 , 0x00 ) );
-			StringAssert.StartsWith( "42B 0 0 4: 00 94" , Request( 0x42E , 0x00 , 0x4B , 0x03 , 0x01 , 0x02 , 0x00 ) );
-			Assert.AreEqual( "42B 0 0 4: 00 8E 23 03" , Request( 0x42C , 0x00 , 0x0E , 0x01 , 0x01 , 0x01 ) );
-			Assert.AreEqual( "42B 0 0 4: 00 94 14 FF" , Request( 0x42C , 0x00 , 0x0E , 0x01 , 0x02 , 0x01 ) );
+			Assert.AreEqual( "42B 0 0 3: 00 CB 00" , Request( 0x42E , 0 , 0x00 , 0x4B , 0x03 , 0x01 , 0x01 , 0x00 ) );
+			StringAssert.StartsWith( "42B 0 0 4: 00 94" , Request( 0x42E , 0 , 0x00 , 0x4B , 0x03 , 0x01 , 0x02 , 0x00 ) );
+			Assert.AreEqual( "42B 0 0 4: 00 8E 23 03" , Request( 0x42C , 0 , 0x00 , 0x0E , 0x01 , 0x01 , 0x01 ) );
+			Assert.AreEqual( "42B 0 0 4: 00 94 14 FF" , Request( 0x42C , 0 , 0x00 , 0x0E , 0x01 , 0x02 , 0x01 ) );
 
 			Call( "Btn_DNMStopClick" );
 			PeerSend( 0x42C , 0 , 0 , 0x00 , 0x0E , 0x01 , 0x01 , 0x01 );

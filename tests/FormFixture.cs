@@ -134,6 +134,16 @@ namespace CANPortTest.Tests
 			return Str;
 		}
 
+		/// <summary>
+		/// The peer sends a request, the program takes it, and the peer reads the answer.
+		/// </summary>
+		protected String Request( uint ID , Byte RTR , params Byte[] Data )
+		{
+			PeerSend( ID , 0 , RTR , Data );
+			Ticks();
+			return PeerReceive();
+		}
+
 		protected void PeerReceivesNothing()
 		{
 			Assert.IsFalse( Peer.Client.Poll( 200000 , SelectMode.SelectRead ) , "a frame reached the peer" );
