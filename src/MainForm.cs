@@ -426,7 +426,7 @@ namespace CANPortTest
 		
 		void Text_CANID_KeyUp(object sender, KeyEventArgs e)
 		{
-			UInt16 TmpStd;
+			UInt32 TmpStd;
 			UInt32 TmpExt;
 
 			if( Text_CANID.Text == "" )
@@ -436,7 +436,7 @@ namespace CANPortTest
 			// format's maximum.
 			if( Text_CANID.MaxLength == 3 )
 			{
-				TmpStd = Convert.ToUInt16( Text_CANID.Text , 16 );
+				TmpStd = Convert.ToUInt32( Text_CANID.Text , 16 );
 				if( TmpStd > 0x7ff )
 					Text_CANID.Text = "7FF";
 			}

@@ -83,10 +83,10 @@ namespace CANPortTest.Tests
 			KeyUp.Invoke( ID , new object[]{ new KeyEventArgs( Keys.F ) } );
 			Assert.AreEqual( "1FFFFFFF" , ID.Text );
 
+			// Back to 11 bits with the 29-bit ID still in the box: the next key clamps it.
 			Get<ComboBox>( "Combo_CANMode" ).SelectedIndex = 0;
 			Assert.AreEqual( 3 , ID.MaxLength );
-			ID.Text = "9FF";
-			KeyUp.Invoke( ID , new object[]{ new KeyEventArgs( Keys.F ) } );
+			KeyUp.Invoke( ID , new object[]{ new KeyEventArgs( Keys.End ) } );
 			Assert.AreEqual( "7FF" , ID.Text );
 		}
 	}
