@@ -699,7 +699,7 @@ namespace CANPortTest
 			// Tag holds the emulated node ID. A nonzero value turns on the replies in
 			// Timer_ReceiveTick.
 			Combo_CPMNode.Tag = (Byte)(Combo_CPMNode.SelectedIndex + 1);
-			Btn_CPMEnableNode.Tag = (Byte)0x80;
+			Btn_CPMEnableNode.Tag = (Byte)0x7F;
 			// Clears the stored value, so the first node-guarding reply has bit 7 clear.
 			Btn_CPMDisableNode.Tag = (Byte)0x00;
 			
