@@ -1907,7 +1907,7 @@ namespace CANPortTest
 				Out.WriteLine( "CAN Port Test Tool V" + VerStr );
 				Out.WriteLine("");
 				Out.WriteLine( "Baud Rate: " + Combo_Baud.SelectedItem.ToString() );
-				Out.WriteLine( Combo_TotalCAN.SelectedItem.ToString() + " <---> " + Combo_OtherCAN.SelectedItem.ToString() );
+				Out.WriteLine( Combo_TotalCAN.SelectedItem.ToString() + " <---> " + Combo_OtherCAN.Text );
 				Out.WriteLine("");
 				Out.WriteLine("-----------------------------------------------");
 				
