@@ -122,6 +122,8 @@ namespace CANPortTest
 		void MainFormFormClosed(object sender, FormClosedEventArgs e)
 		{
 			VxCANAPI.VxCAN_CloseCAN( (Byte)Combo_TotalCAN.SelectedIndex );
+			if( NowStep == 3 && Radio_Fun_1.Checked == true )
+				VxCANAPI.VxCAN_CloseCAN( (Byte)Combo_OtherCAN.SelectedIndex );
 		}
 		#endregion
 		
@@ -183,6 +185,8 @@ namespace CANPortTest
 			// choice.
 			if( Combo_OtherCAN.SelectedIndex == Combo_TotalCAN.SelectedIndex )
 				Combo_OtherCAN.SelectedIndex = (int)Old_OtherCAN_Index;
+			else
+				Old_OtherCAN_Index = (UInt32)Combo_OtherCAN.SelectedIndex;
 		}
 		
 		void Radio_FunCheckedChanged(object sender, EventArgs e)
@@ -641,7 +645,7 @@ namespace CANPortTest
 			DataBuf[3] = Subindex;
 
 			// Data bytes start at byte 4, after the command, index and subindex.
-			for( int j = 0; j < PerPart.Length ; j++ )
+			for( int j = 0; j < PerPart.Length && Len < 4 ; j++ )
 			{
 				if( PerPart[j].Length != 0 )
 				{
@@ -978,6 +982,7 @@ namespace CANPortTest
 		{
 			UInt32 Err;
 			UInt32 ID0;
+			Byte Len = 0x00;
 
 			Byte[] DataBuf = new byte[8];
 			
@@ -990,14 +995,15 @@ namespace CANPortTest
 			myString = Text_JRecData.Text.Trim();
 			string[] PerPart = myString.Split(' ');
 			
-			for( int j = 0; j < PerPart.Length ; j++ )
+			for( int j = 0; j < PerPart.Length && Len < 8 ; j++ )
 			{
 				if( PerPart[j].Length != 0 )
 				{
 					if( PerPart[j].Length > 2 )//取最後 兩位
-						DataBuf[ j ] = Convert.ToByte( PerPart[j].Substring( PerPart[j].Length - 2 ) , 16 );
+						DataBuf[ Len ] = Convert.ToByte( PerPart[j].Substring( PerPart[j].Length - 2 ) , 16 );
 					else
-						DataBuf[ j ] = Convert.ToByte( PerPart[j] , 16 );
+						DataBuf[ Len ] = Convert.ToByte( PerPart[j] , 16 );
+					Len++;
 				}
 			}
 			
@@ -1007,7 +1013,7 @@ namespace CANPortTest
 			// ID type 0x01 sends an extended ID.
 			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , ID0 ,
 			                           0x01 , 0x00,
-			                           (Byte)PerPart.Length , DataBuf );
+			                           Len , DataBuf );
 			if( Err != 0 )
 			{
 				Fun_ListAdd( Combo_TotalCAN.SelectedItem.ToString() + " Send Err : " + Err.ToString() );
@@ -1016,7 +1022,7 @@ namespace CANPortTest
 			
 			String Str_Show;
 			Str_Show = "Write " + temp.ToString() + " PGN:0x" + ((UInt32)Text_JRecPGNCode.Tag).ToString("X") + " Data:";
-			for( int j = 0 ; j < PerPart.Length ; j++ )
+			for( int j = 0 ; j < Len ; j++ )
 				Str_Show += DataBuf[j].ToString("X2") + " ";
 			
 			if( List_Msg.Items.Count != 0 )
@@ -1836,7 +1842,7 @@ namespace CANPortTest
 		void Btn_BackClick(object sender, EventArgs e)
 		{
 			// Back undoes one step. From step 2 it closes the opened port; from step 3 it stops
-			// both timers and parks the panel.
+			// both timers, closes the second port of a port-to-port test and parks the panel.
 			if( NowStep == 1 )
 				return;
 			else if( NowStep == 2 )
@@ -1861,6 +1867,8 @@ namespace CANPortTest
 			{
 				Timer_Receive.Enabled = false;
 				Timer_Send.Enabled = false;
+				if( Radio_Fun_1.Checked == true )
+					VxCANAPI.VxCAN_CloseCAN( (Byte)Combo_OtherCAN.SelectedIndex );
 				Group_Step2.Enabled = true;
 				Group_Step3.Enabled = false;
 				

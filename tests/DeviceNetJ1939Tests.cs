@@ -66,6 +66,14 @@ namespace CANPortTest.Tests
 			Assert.AreEqual( "18FEEE05 1 0 3: 11 22 33" , PeerReceive() );
 			CollectionAssert.Contains( Log() , "Write 5 PGN:0xFEEE Data:11 22 33 " );
 
+			// Repeated spaces leave no gap, past eight bytes the rest is left out, and no data is no data.
+			Get<TextBox>( "Text_JRecData" ).Text = "1  2 3 4 5 6 7 8 9";
+			Call( "Timer_SendTick" );
+			Assert.AreEqual( "18FEEE05 1 0 8: 01 02 03 04 05 06 07 08" , PeerReceive() );
+			Get<TextBox>( "Text_JRecData" ).Text = "";
+			Call( "Timer_SendTick" );
+			Assert.AreEqual( "18FEEE05 1 0 0:" , PeerReceive() );
+
 			Call( "Btn_JRecStopClick" );
 			Assert.IsFalse( Send.Enabled );
 		}
