@@ -34,14 +34,13 @@ namespace CANPortTest.Tests
 				"I-7565-H2:Com 3-Port 1 Receive:" , Frame } , Log() );
 
 			// Back closes the second port and Next opens it again; closing the form closes both.
-			Byte[] Data = new Byte[8];
 			Call( "Btn_BackClick" );
-			Assert.AreEqual( 1000u , Api( "VxCAN_Send" , (Byte)1 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , Data ) );
+			Assert.AreEqual( 1000u , DriverSend( 1 ) );
 			Call( "Btn_NextClick" );
-			Assert.AreEqual( 0u , Api( "VxCAN_Send" , (Byte)1 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , Data ) );
+			Assert.AreEqual( 0u , DriverSend( 1 ) );
 			Call( "MainFormFormClosed" , new FormClosedEventArgs( CloseReason.UserClosing ) );
-			Assert.AreEqual( 1000u , Api( "VxCAN_Send" , (Byte)1 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , Data ) );
-			Assert.AreEqual( 1000u , Api( "VxCAN_Send" , (Byte)0 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , Data ) );
+			Assert.AreEqual( 1000u , DriverSend( 1 ) );
+			Assert.AreEqual( 1000u , DriverSend( 0 ) );
 		}
 
 		[Test]

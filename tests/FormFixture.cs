@@ -97,6 +97,15 @@ namespace CANPortTest.Tests
 		}
 
 		/// <summary>
+		/// Sends a frame on the port straight through the driver: 0 when the port is open, 1000
+		/// when it is closed.
+		/// </summary>
+		protected static uint DriverSend( Byte Port )
+		{
+			return Api( "VxCAN_Send" , Port , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , new Byte[8] );
+		}
+
+		/// <summary>
 		/// Lets the frames on the bus arrive, then runs Timer_ReceiveTick a few times.
 		/// </summary>
 		protected void Ticks()

@@ -60,7 +60,7 @@ namespace CANPortTest.Tests
 			Start( null );
 			Call( "Btn_ActiveClick" );
 
-			Assert.AreEqual( 0u , Api( "VxCAN_Send" , (Byte)0 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , new Byte[8] ) );
+			Assert.AreEqual( 0u , DriverSend( 0 ) );
 			Assert.IsTrue( Get<RadioButton>( "Radio_Fun_1" ).Checked );
 			Assert.IsTrue( Get<GroupBox>( "Group_Step2" ).Enabled );
 			Assert.IsFalse( Get<GroupBox>( "Group_Step1" ).Enabled );
@@ -95,18 +95,18 @@ namespace CANPortTest.Tests
 			Call( "Btn_ActiveClick" );
 			Call( "Btn_BackClick" );
 
-			Assert.AreEqual( 1000u , Api( "VxCAN_Send" , (Byte)0 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , new Byte[8] ) );
+			Assert.AreEqual( 1000u , DriverSend( 0 ) );
 			Assert.IsTrue( Get<GroupBox>( "Group_Step1" ).Enabled );
 			Assert.IsFalse( Get<Button>( "Btn_Back" ).Enabled );
 
 			Call( "Btn_ActiveClick" );
-			Assert.AreEqual( 0u , Api( "VxCAN_Send" , (Byte)0 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , new Byte[8] ) );
+			Assert.AreEqual( 0u , DriverSend( 0 ) );
 
 			// Opening the port that was the partner moves the partner choice off it.
 			Call( "Btn_BackClick" );
 			Get<ComboBox>( "Combo_TotalCAN" ).SelectedIndex = 1;
 			Call( "Btn_ActiveClick" );
-			Assert.AreEqual( 0u , Api( "VxCAN_Send" , (Byte)1 , 0x100u , (Byte)0 , (Byte)0 , (Byte)0 , new Byte[8] ) );
+			Assert.AreEqual( 0u , DriverSend( 1 ) );
 			Assert.AreEqual( 0 , Get<ComboBox>( "Combo_OtherCAN" ).SelectedIndex );
 		}
 	}
