@@ -35,14 +35,14 @@ namespace CANPortTest
 		/// Index 3 is 125000 bit/s, the default set after the search.
 		/// </summary>
 		UInt32[] Baud_Rate = new UInt32[]{ 
-			10000,
-			20000,
-			50000,
-			125000,
-			250000,
-			500000,
-			800000,
-			1000000
+			VxCANAPI.BR_10K,
+			VxCANAPI.BR_20K,
+			VxCANAPI.BR_50K,
+			VxCANAPI.BR_125K,
+			VxCANAPI.BR_250K,
+			VxCANAPI.BR_500K,
+			VxCANAPI.BR_800K,
+			VxCANAPI.BR_1000K
 		};
 		
 		#region 基本設定 1.0
@@ -711,8 +711,8 @@ namespace CANPortTest
 			Btn_CPMEnableNode.Enabled = false;
 			Btn_CPMDisableNode.Enabled = true;
 			
-			// 1792 is 0x700. ID 0x700 + node with one zero byte is that node's boot-up message.
-			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 1792u + (Byte)Combo_CPMNode.Tag ,
+			// ID 0x700 + node with one zero byte is that node's boot-up message.
+			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x700u + (Byte)Combo_CPMNode.Tag ,
 			                           0x00 , 0x00,
 			                           0x01 , DataBuf );
 			if( Err != 0 )
@@ -1102,8 +1102,8 @@ namespace CANPortTest
 			}
 			else
 			{
-				// Every error except 1001 is logged.
-				if( Err != 1001 )
+				// Every error except an empty receive buffer is logged.
+				if( Err != VxCANAPI.ERR_CANIN_EMPTY )
 				{
 					Fun_ListAdd( Combo_TotalCAN.SelectedItem.ToString() + " Receive Err : " + Err.ToString() );
 				}
@@ -1161,7 +1161,7 @@ namespace CANPortTest
 				}
 				else
 				{
-					if( Err != 1001 )
+					if( Err != VxCANAPI.ERR_CANIN_EMPTY )
 					{
 						Fun_ListAdd( Combo_OtherCAN.SelectedItem.ToString() + " Receive Err : " + Err.ToString() );
 						return;
@@ -1575,15 +1575,15 @@ namespace CANPortTest
 			
 			Err = VxCANAPI.VxCAN_IsSearchCANModuleOK( out Per );
 
-			// Codes 0, 10001 and 10002 keep the timer polling. Any other code stops the search and
-			// is reported.
+			// Code 0 and the searching and search-done codes keep the timer polling. Any other
+			// code stops the search and is reported.
 			switch( Err )
 			{
 				case 0:
                 	break;
-				case 10001:
+				case VxCANAPI.ENGSTAS_Searching:
 					break;
-				case 10002:
+				case VxCANAPI.ENGSTAS_SearchOK:
 					break;
 					
 				default:
@@ -1633,7 +1633,7 @@ namespace CANPortTest
 					// later item then sits on the wrong port number.
 					switch( ModuleID[i] )
 					{
-						case 1001:
+						case VxCANAPI.NAME_I7530:
 							for( UInt16 j = 0 ; j < 1 ; j++ )
 							{
 								Str_temp = "I-7530:Com " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1641,7 +1641,7 @@ namespace CANPortTest
 							}
 							break;
 							
-						case 1000:
+						case VxCANAPI.NAME_I7540D:
 							for( UInt16 j = 0 ; j < 1 ; j++ )
 							{
 								Byte[] Byte_IP = new byte[4];
@@ -1655,7 +1655,7 @@ namespace CANPortTest
 							}
 							break;
 							
-						case 1002:
+						case VxCANAPI.NAME_I7565:
 							for( UInt16 j = 0 ; j < 1 ; j++ )
 							{
 								Str_temp = "I-7565:Com " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1663,7 +1663,7 @@ namespace CANPortTest
 							}
 							break;
 							
-						case 1003:
+						case VxCANAPI.NAME_I7565H1:
 							for( UInt16 j = 0 ; j < 1 ; j++ )
 							{
 								Str_temp = "I-7565-H1:Com " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1671,7 +1671,7 @@ namespace CANPortTest
 							}
 							break;
 							
-						case 1004:
+						case VxCANAPI.NAME_I7565H2:
 							for( UInt16 j = 0 ; j < 2 ; j++ )
 							{
 								Str_temp = "I-7565-H2:Com " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1683,7 +1683,7 @@ namespace CANPortTest
 							i+=1;
 							break;
 							
-						case 2010:
+						case VxCANAPI.NAME_PCMCAN100:
 							for( UInt16 j = 0 ; j < 1 ; j++ )
 							{
 								Str_temp = "PCM-CAN100:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1691,7 +1691,7 @@ namespace CANPortTest
 							}
 							break;
 							
-						case 2008:
+						case VxCANAPI.NAME_PCMCAN200:
 							for( UInt16 j = 0 ; j < 2 ; j++ )
 							{
 								Str_temp = "PCM-CAN200:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1700,7 +1700,7 @@ namespace CANPortTest
 							i+=1;
 							break;
 							
-						case 2009:
+						case VxCANAPI.NAME_PCMCAN400:
 							for( UInt16 j = 0 ; j < 4 ; j++ )
 							{
 								Str_temp = "PCM-CAN400:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1709,7 +1709,7 @@ namespace CANPortTest
 							i+=3;
 							break;
 							
-						case 2006:
+						case VxCANAPI.NAME_PEXCAN200i:
 							for( UInt16 j = 0 ; j < 2 ; j++ )
 							{
 								Str_temp = "PEX-CAN200i:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1718,7 +1718,7 @@ namespace CANPortTest
 							i+=1;
 							break;
 							
-						case 2007:
+						case VxCANAPI.NAME_PEXCAN400i:
 							for( UInt16 j = 0 ; j < 4 ; j++ )
 							{
 								Str_temp = "PEX-CAN400i:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1727,7 +1727,7 @@ namespace CANPortTest
 							i+=3;
 							break;
 							
-						case 2002:
+						case VxCANAPI.NAME_PISOCAN100U:
 							for( UInt16 j = 0 ; j < 1 ; j++ )
 							{
 								Str_temp = "PISO-CAN100U:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1735,7 +1735,7 @@ namespace CANPortTest
 							}
 							break;
 							
-						case 2000:
+						case VxCANAPI.NAME_PISOCAN200:
 							for( UInt16 j = 0 ; j < 2 ; j++ )
 							{
 								Str_temp = "PISO-CAN200:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1744,7 +1744,7 @@ namespace CANPortTest
 							i+=1;
 							break;
 							
-						case 2003:
+						case VxCANAPI.NAME_PISOCAN200U:
 							for( UInt16 j = 0 ; j < 2 ; j++ )
 							{
 								Str_temp = "PISO-CAN200U:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1753,7 +1753,7 @@ namespace CANPortTest
 							i+=1;
 							break;
 							
-						case 2001:
+						case VxCANAPI.NAME_PISOCAN400:
 							for( UInt16 j = 0 ; j < 4 ; j++ )
 							{
 								Str_temp = "PISO-CAN400:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1762,7 +1762,7 @@ namespace CANPortTest
 							i+=3;
 							break;
 							
-						case 2004:
+						case VxCANAPI.NAME_PISOCAN400U:
 							for( UInt16 j = 0 ; j < 4 ; j++ )
 							{
 								Str_temp = "PISO-CAN400U:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
@@ -1771,7 +1771,7 @@ namespace CANPortTest
 							i+=3;
 							break;
 							
-						case 2005:
+						case VxCANAPI.NAME_PISOCAN800U:
 							for( UInt16 j = 0 ; j < 8 ; j++ )
 							{
 								Str_temp = "PISO-CAN800U:Board " + BusID[i].ToString() + "-Port " + ( j + 1 ).ToString();
