@@ -464,8 +464,6 @@ namespace CANPortTest
 			Str_Temp = Text_CANData.Text.Trim();		//去前後空白
 
 			string[] PerPart = Str_Temp.Split(' ');
-			
-			i = 0;
 
 			// Tokens are space-separated hex. Empty tokens from repeated spaces are skipped, and a
 			// longer token keeps its last two digits, so "1234" gives 0x34.
@@ -591,9 +589,6 @@ namespace CANPortTest
 			
 			Index = Convert.ToUInt16( Text_CPSIndex.Text , 16 );
 			Subindex = Convert.ToByte( Text_CPSSubindex.Text , 16 );
-
-			string myString = Text_CPSData.Text.Trim();
-			string[] PerPart = myString.Split(' ');
 			
 			// 0x40 is an upload (read) request. The index goes low byte first, so 0x1018 becomes
 			// 18 10.
@@ -928,13 +923,9 @@ namespace CANPortTest
 		#region J1939_Transmitter
 		void Btn_JTraFilterClick(object sender, EventArgs e)
 		{
-			UInt16 temp;
-			
 			// Index 0–255 is the source address to accept. Timer_ReceiveTick compares it with the
 			// low byte of each received ID.
-			temp = (UInt16)Combo_JTraNode.SelectedIndex;
-			
-			Combo_JTraNode.Tag = temp;
+			Combo_JTraNode.Tag = (UInt16)Combo_JTraNode.SelectedIndex;
 			Text_JTraPGNCode.Tag = Convert.ToUInt16( Text_JTraPGNCode.Text , 10 );
 			
 			Btn_JTraStopFilter.Enabled = true;
@@ -950,14 +941,10 @@ namespace CANPortTest
 		#region J1939_Receiver
 		void Btn_JRecSendClick(object sender, EventArgs e)
 		{
-			Byte temp;
-			
-			temp = (Byte)Combo_JRecNode.SelectedIndex;
-			
-			Combo_JRecNode.Tag = temp;
+			Combo_JRecNode.Tag = (Byte)Combo_JRecNode.SelectedIndex;
 			// The PGN text is read as decimal.
 			Text_JRecPGNCode.Tag = Convert.ToUInt32( Text_JRecPGNCode.Text , 10 );
-			Text_JRecData.Tag = (String)Text_JRecData.Text;
+			Text_JRecData.Tag = Text_JRecData.Text;
 			
 			Btn_JRecSend.Enabled = false;
 			Btn_JRecStop.Enabled = true;
@@ -1467,10 +1454,8 @@ namespace CANPortTest
 				}
 				else if( Combo_OtherCAN.SelectedIndex == 3 )
 				{
-					UInt32 temp = 0;
-					Byte temp2 = 0, temp4;
+					Byte temp2 = 0;
 					Byte[] DataBuf = new byte[8];
-					UInt16 temp1;
 					
 					if( (UInt16)Combo_DNMNode.Tag == 0 )
 						return;
@@ -1493,7 +1478,7 @@ namespace CANPortTest
 						}
 						else
 						{
-							DataBuf[1] = (Byte)0x94;
+							DataBuf[1] = 0x94;
 							temp2 = 4;
 							if( Data[4] != 0x01 )
 							{
@@ -1522,19 +1507,19 @@ namespace CANPortTest
 							if( Data[2] == 0x01 && Data[3] == 0x01 && Data[4] == 0x01 )
 							{
 								DataBuf[1] = (Byte)( 0x80 + Data[1] );
-								DataBuf[2] = (Byte)0x23;
+								DataBuf[2] = 0x23;
 								DataBuf[3] = 0x03;
 							}
 							else
 							{
-								DataBuf[1] = (Byte)0x94;
+								DataBuf[1] = 0x94;
 								DataBuf[2] = 0x14;
 								DataBuf[3] = 0xff;
 							}
 						}
 						else
 						{
-							DataBuf[1] = (Byte)0x94;
+							DataBuf[1] = 0x94;
 							DataBuf[2] = 0x08;
 							DataBuf[3] = 0xff;
 						}
