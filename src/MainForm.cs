@@ -518,14 +518,14 @@ namespace CANPortTest
 			UInt32 Err;
 			
 			// Combo index 0–126 maps to node ID 1–127.
-			Byte temp = (Byte)( Combo_CPSNode.SelectedIndex + 1);
+			Byte Node = (Byte)( Combo_CPSNode.SelectedIndex + 1);
 			
 			Byte[] DataBuf = new byte[8];
 			
 			// NMT frames use ID 0, with byte 0 holding the command and byte 1 the node. 0x01
 			// starts the node; the 0x80 below sets it pre-operational.
 			DataBuf[0] = 0x01;
-			DataBuf[1] = temp;
+			DataBuf[1] = Node;
 			
 			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x00 ,
 			                           0x00 , 0x00,
@@ -536,7 +536,7 @@ namespace CANPortTest
 				return;
 			}
 			
-			String Str_Show = "Set slave " + temp.ToString() + " to Operation Mode.";
+			String Str_Show = "Set slave " + Node.ToString() + " to Operation Mode.";
 			
 			if( List_Msg.Items.Count != 0 )
 				List_Msg.Items.Add("");
@@ -549,12 +549,12 @@ namespace CANPortTest
 		{
 			UInt32 Err;
 			
-			Byte temp = (Byte)( Combo_CPSNode.SelectedIndex + 1);
+			Byte Node = (Byte)( Combo_CPSNode.SelectedIndex + 1);
 			
 			Byte[] DataBuf = new byte[8];
 			
 			DataBuf[0] = 0x80;
-			DataBuf[1] = temp;
+			DataBuf[1] = Node;
 			
 			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x00 ,
 			                           0x00 , 0x00,
@@ -565,7 +565,7 @@ namespace CANPortTest
 				return;
 			}
 			
-			String Str_Show = "Set slave " + temp.ToString() + " to Pre-Operation Mode.";
+			String Str_Show = "Set slave " + Node.ToString() + " to Pre-Operation Mode.";
 			
 			if( List_Msg.Items.Count != 0 )
 				List_Msg.Items.Add("");
@@ -577,10 +577,10 @@ namespace CANPortTest
 		void Btn_CPSSDOReadClick(object sender, EventArgs e)
 		{
 			UInt32 Err;
-			Byte temp = (Byte)( Combo_CPSNode.SelectedIndex + 1);
+			Byte Node = (Byte)( Combo_CPSNode.SelectedIndex + 1);
 			
 			// SDO requests to node n go to 0x600 + n, so node 5 gives 0x605.
-			UInt32 ID = 0x600u + temp;
+			UInt32 ID = 0x600u + Node;
 			
 			UInt16 Index;
 			Byte Subindex;
@@ -607,7 +607,7 @@ namespace CANPortTest
 			}
 			
 			String Str_Show;
-			Str_Show = "Read " + temp.ToString() + " Index:0x" + Index.ToString("X4") + " Subindex:0x" + Subindex.ToString("X2") ;
+			Str_Show = "Read " + Node.ToString() + " Index:0x" + Index.ToString("X4") + " Subindex:0x" + Subindex.ToString("X2") ;
 			
 			if( List_Msg.Items.Count != 0 )
 				List_Msg.Items.Add("");
@@ -619,9 +619,9 @@ namespace CANPortTest
 		void Btn_CPSSDOWriteClick(object sender, EventArgs e)
 		{
 			UInt32 Err;
-			Byte temp = (Byte)( Combo_CPSNode.SelectedIndex + 1);
+			Byte Node = (Byte)( Combo_CPSNode.SelectedIndex + 1);
 			
-			UInt32 ID = 0x600u + temp;
+			UInt32 ID = 0x600u + Node;
 			Byte Len = 0x00;
 
 			UInt16 Index;
@@ -677,7 +677,7 @@ namespace CANPortTest
 			}
 			
 			String Str_Show;
-			Str_Show = "Write " + temp.ToString() + " Index:0x" + Index.ToString("X4") + " Subindex:0x" + Subindex.ToString("X2") + " Data:";
+			Str_Show = "Write " + Node.ToString() + " Index:0x" + Index.ToString("X4") + " Subindex:0x" + Subindex.ToString("X2") + " Data:";
 			for( int j = 0 ; j < Len ; j++ )
 				Str_Show = Str_Show + DataBuf[j+4].ToString("X2") + " ";
 			
@@ -738,16 +738,16 @@ namespace CANPortTest
 		{
 			UInt32 Err;
 			Byte[] DataBuf = new byte[8];
-			UInt32 temp;
-			UInt16 temp1;
+			UInt32 IDOffset;
+			UInt16 Node;
 			String Str_Show;
 			
-			temp1 = (UInt16)( Combo_DNMNode.SelectedIndex + 1 );
+			Node = (UInt16)( Combo_DNMNode.SelectedIndex + 1 );
 			// Places the node number in ID bits 3–8. Node 5 gives 0x28, so the frame goes to 0x407
 			// + 0x28 = 0x42F. Node 64 masks to 0.
-			temp = ( (UInt32)temp1 << 3 ) & 0x1F8;
+			IDOffset = ( (UInt32)Node << 3 ) & 0x1F8;
 			
-			Combo_DNMNode.Tag = temp1;
+			Combo_DNMNode.Tag = Node;
 			
 			Combo_DNMNode.Enabled = false;
 			Btn_DNMConnect.Enabled = false;
@@ -761,7 +761,7 @@ namespace CANPortTest
 			DataBuf[5] = 0x00;
 			DataBuf[6] = 0x00;
 			
-			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x407 + temp ,
+			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x407 + IDOffset ,
 			                           0x00 , 0x00,
 			                           0x07 , DataBuf );
 			if( Err != 0 )
@@ -784,7 +784,7 @@ namespace CANPortTest
 			// no receive tick or input is handled during the wait.
 			Thread.Sleep(1000);
 			
-			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x407 + temp ,
+			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x407 + IDOffset ,
 			                           0x00 , 0x00,
 			                           0x07 , DataBuf );
 			if( Err != 0 )
@@ -813,14 +813,14 @@ namespace CANPortTest
 		{
 			UInt32 Err;
 			Byte[] DataBuf = new byte[8];
-			UInt32 temp;
-			UInt16 temp1;
+			UInt32 IDOffset;
+			UInt16 Node;
 			String Str_Show;
 			
-			temp1 = (UInt16)( Combo_DNSNode.SelectedIndex + 1 );
-			temp = ( (UInt32)temp1 << 3 ) & 0x1F8;
+			Node = (UInt16)( Combo_DNSNode.SelectedIndex + 1 );
+			IDOffset = ( (UInt32)Node << 3 ) & 0x1F8;
 			
-			Combo_DNSNode.Tag = temp1;
+			Combo_DNSNode.Tag = Node;
 			
 			Combo_DNSNode.Enabled = false;
 			Btn_DNSConnect.Enabled = false;
@@ -840,7 +840,7 @@ namespace CANPortTest
 			DataBuf[4] = 0x01;
 			DataBuf[5] = 0x00;
 			
-			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x406 + temp ,
+			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , 0x406 + IDOffset ,
 			                           0x00 , 0x00,
 			                           0x06 , DataBuf );
 			if( Err != 0 )
@@ -849,7 +849,7 @@ namespace CANPortTest
 				return;
 			}
 			
-			Str_Show = "DeviceNet Connect " + temp1.ToString() + " : " ;
+			Str_Show = "DeviceNet Connect " + Node.ToString() + " : " ;
 			for( int j = 0 ; j < 6 ; j++ )
 				Str_Show += DataBuf[j].ToString("X2") + " ";
 			
@@ -873,10 +873,10 @@ namespace CANPortTest
 		void Btn_DNSGetDataClick(object sender, EventArgs e)
 		{
 			UInt32 Err;
-			UInt32 temp = 0;
-			Byte temp2 = 0;
+			UInt32 ID = 0;
+			Byte Len = 0;
 			Byte[] DataBuf = new byte[8];
-			UInt32 temp1;
+			UInt32 IDOffset;
 			
 			String Str_Show;
 			
@@ -888,10 +888,10 @@ namespace CANPortTest
 				return;
 			
 			// Same ID layout as the connect request: 0x404 + (node << 3), so node 1 gives 0x40C.
-			temp1 = (UInt32)( (UInt16)Combo_DNSNode.Tag << 3 ) & 0x01F8;
+			IDOffset = (UInt32)( (UInt16)Combo_DNSNode.Tag << 3 ) & 0x01F8;
 			
-			temp = 0x404 + temp1;
-			temp2 = 0x05;
+			ID = 0x404 + IDOffset;
+			Len = 0x05;
 			
 			DataBuf[0] = 0x00;
 			// Service code 0x0E, followed by class, instance and attribute of one byte each, makes
@@ -901,9 +901,9 @@ namespace CANPortTest
 			DataBuf[3] = (Byte)Text_DNSInstanceID.Tag;
 			DataBuf[4] = (Byte)Text_DNSAttributeID.Tag;
 			
-			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , temp ,
+			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , ID ,
 			                           0x00 , 0x00,
-			                           temp2 , DataBuf );
+			                           Len , DataBuf );
 			if( Err != 0 )
 			{
 				Fun_ListAdd( Combo_TotalCAN.SelectedItem.ToString() + " Send Err : " + Err.ToString() );
@@ -973,10 +973,10 @@ namespace CANPortTest
 
 			Byte[] DataBuf = new byte[8];
 			
-			Byte temp = (Byte)Combo_JRecNode.Tag;
+			Byte Address = (Byte)Combo_JRecNode.Tag;
 			// In a J1939 29-bit ID, the PGN's low 16 bits go into bits 8–23 and the source address
 			// into bits 0–7.
-			UInt32 temp1 = ( (UInt32)Text_JRecPGNCode.Tag << 8 ) & 0x00ffff00;
+			UInt32 PGNField = ( (UInt32)Text_JRecPGNCode.Tag << 8 ) & 0x00ffff00;
 
 			string myString;
 			myString = Text_JRecData.Text.Trim();
@@ -995,7 +995,7 @@ namespace CANPortTest
 			}
 			
 			// 0x18000000 sets priority 6. PGN 65262 (0xFEEE) from address 0x05 gives 0x18FEEE05.
-			ID0 = 0x18000000 + temp1 + temp;
+			ID0 = 0x18000000 + PGNField + Address;
 			
 			// ID type 0x01 sends an extended ID.
 			Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , ID0 ,
@@ -1008,7 +1008,7 @@ namespace CANPortTest
 			}
 			
 			String Str_Show;
-			Str_Show = "Write " + temp.ToString() + " PGN:0x" + ((UInt32)Text_JRecPGNCode.Tag).ToString("X") + " Data:";
+			Str_Show = "Write " + Address.ToString() + " PGN:0x" + ((UInt32)Text_JRecPGNCode.Tag).ToString("X") + " Data:";
 			for( int j = 0 ; j < Len ; j++ )
 				Str_Show += DataBuf[j].ToString("X2") + " ";
 			
@@ -1051,20 +1051,20 @@ namespace CANPortTest
 					if( (UInt16)Combo_JTraNode.Tag == 0x0100 )
 						return;
 
-					Byte temp;
-					UInt32 temp1;
+					Byte Address;
+					UInt32 PGNField;
 
-					temp = (Byte)(UInt16)Combo_JTraNode.Tag;
+					Address = (Byte)(UInt16)Combo_JTraNode.Tag;
 
 					// The low byte is the source address, so 0x18FEEE05 comes from 0x05.
-					if( ( RetID % 256 ) != temp )
+					if( ( RetID % 256 ) != Address )
 						return;
 
-					temp1 = (UInt16)Text_JTraPGNCode.Tag;
-					temp1 = ( temp1 << 8 ) & 0x00ffff00;
+					PGNField = (UInt16)Text_JTraPGNCode.Tag;
+					PGNField = ( PGNField << 8 ) & 0x00ffff00;
 
 					// Bits 8–23 hold the PGN field, so 0x18FEEE05 masks to 0x00FEEE00.
-					if( ( RetID & 0x00ffff00 ) != temp1 )
+					if( ( RetID & 0x00ffff00 ) != PGNField )
 						return;
 
 					if( List_Msg.Items.Count != 0 )
@@ -1454,7 +1454,7 @@ namespace CANPortTest
 				}
 				else if( Combo_OtherCAN.SelectedIndex == 3 )
 				{
-					Byte temp2 = 0;
+					Byte Len = 0;
 					Byte[] DataBuf = new byte[8];
 					
 					if( (UInt16)Combo_DNMNode.Tag == 0 )
@@ -1462,9 +1462,9 @@ namespace CANPortTest
 					
 					// For node 5 the offset is 0x28. Requests then arrive on 0x42E or 0x42C, and
 					// replies leave on 0x42B.
-					UInt32 temp3 = (UInt32)( (UInt16)Combo_DNMNode.Tag << 3 ) & 0x01F8;
+					UInt32 ReplyID = (UInt32)( (UInt16)Combo_DNMNode.Tag << 3 ) & 0x01F8;
 					
-					if( RetID == ( 0x406 + temp3 )  )
+					if( RetID == ( 0x406 + ReplyID )  )
 					{
 						DataBuf[0] = Data[0];
 						// Only 4B 03 01 01 gets a success reply: the service code with bit 7 set
@@ -1474,12 +1474,12 @@ namespace CANPortTest
 						{
 							DataBuf[1] = (Byte)( 0x80 + Data[1] );
 							DataBuf[2] = 0;
-							temp2 = 3;
+							Len = 3;
 						}
 						else
 						{
 							DataBuf[1] = 0x94;
-							temp2 = 4;
+							Len = 4;
 							if( Data[4] != 0x01 )
 							{
 								DataBuf[2] = 0x09;
@@ -1492,13 +1492,13 @@ namespace CANPortTest
 							}
 						}
 						
-						temp3 = 0x403 + temp3;
+						ReplyID = 0x403 + ReplyID;
 					}
-					else if( RetID == ( 0x404 + temp3 ) )
+					else if( RetID == ( 0x404 + ReplyID ) )
 					{
 						DataBuf[0] = Data[0];
-						temp3 = 0x403 + temp3;
-						temp2 = 0x04;
+						ReplyID = 0x403 + ReplyID;
+						Len = 0x04;
 						
 						// Class, instance and attribute all set to 1 get 0x8E plus two data bytes.
 						// Any other combination, or any other service, gets 0x94.
@@ -1527,9 +1527,9 @@ namespace CANPortTest
 					else
 						return;
 
-					Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , temp3 ,
+					Err = VxCANAPI.VxCAN_Send( (Byte)Combo_TotalCAN.SelectedIndex , ReplyID ,
 					                           0x00 , 0x00,
-					                           temp2 , DataBuf );
+					                           Len , DataBuf );
 					if( Err != 0 )
 					{
 						Fun_ListAdd( Combo_TotalCAN.SelectedItem.ToString() + " Send Err : " + Err.ToString() );
@@ -1538,8 +1538,8 @@ namespace CANPortTest
 					
 					string Str_Temp;
 					
-					Str_Temp = "ID:0x" + temp3.ToString("X") + " Len:" + temp2.ToString() + " Data:";
-					for( int j = 0 ; j < temp2 ; j++)
+					Str_Temp = "ID:0x" + ReplyID.ToString("X") + " Len:" + Len.ToString() + " Data:";
+					for( int j = 0 ; j < Len ; j++)
 						Str_Temp = Str_Temp + DataBuf[j].ToString("X2") + " ";
 					
 					Fun_ListAdd( Combo_TotalCAN.SelectedItem.ToString() + " Send:" );
@@ -1585,10 +1585,10 @@ namespace CANPortTest
 				Byte TotalCom;
 				UInt32[] ModuleID = new UInt32[50];
 				UInt32[] BusID = new UInt32[50];
-				UInt32[] IP = new UInt32[50];
-				String[] CANDriver = new String[50];
-				String[] CANAlias = new String[50];
-				Byte[] NTPort = new byte[50];
+				UInt32[] COMPortBaudRate = new UInt32[50];
+				String[] ModuleNameStr = new String[50];
+				String[] ModuleVerStr = new String[50];
+				Byte[] LocalPortID = new byte[50];
 				
 				// The timer is stopped before the list is built. Any further tick that reached
 				// this block would add every port a second time.
@@ -1596,11 +1596,11 @@ namespace CANPortTest
 
 				for( UInt16 i = 0 ; i < 50 ; i++ )
 				{
-					CANDriver[i] = ( ( Char )0 ) .ToString().PadRight(50, '\0' );
-					CANAlias[i] = ( ( Char )0 ) .ToString().PadRight(50, '\0' );
+					ModuleNameStr[i] = ( ( Char )0 ) .ToString().PadRight(50, '\0' );
+					ModuleVerStr[i] = ( ( Char )0 ) .ToString().PadRight(50, '\0' );
 				}
 
-				Err = VxCANAPI.VxCAN_TotalCANPort( out TotalCom , ModuleID , BusID , IP , CANDriver , CANAlias , NTPort );
+				Err = VxCANAPI.VxCAN_TotalCANPort( out TotalCom , ModuleID , BusID , COMPortBaudRate , ModuleNameStr , ModuleVerStr , LocalPortID );
 
 				if( Err != 0 )
 				{
