@@ -45,8 +45,8 @@ namespace CANPortTest
         //Common-Error-Code
         public const int CANDC_NoError = 0; //Configuration is OK without any error
         /// <summary>
-        /// Every native call returns uint while these constants are int, so comparisons need a
-        /// cast. All codes are positive, so no value changes in the cast.
+        /// Every native call returns uint while these constants are int. All codes are positive,
+        /// so a constant converts to uint and compares with a return code without a cast.
         /// </summary>
         public const int ERR_APIDError = 1000; //Invalid VxCAN module ID
         public const int ERR_CANIN_EMPTY = 1001;//CAN IN buffer is empty when call Read_Msg
